@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Galvorio.Torrelio.Ads {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='gv']"
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/gv", "", "")]
+	public interface IGv : IJavaObject, IDisposable, IJavaPeerable {
+	}
+}

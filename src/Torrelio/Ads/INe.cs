@@ -1,0 +1,62 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Galvorio.Torrelio.Ads {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ads']/interface[@name='ne']"
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ne", "", "Galvorio.Torrelio.Ads.INeInvoker")]
+	public interface INe : IJavaObject, IDisposable, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/ads/ne", DoNotGenerateAcw=true)]
+	internal class INeInvoker : global::Java.Lang.Object, global::Galvorio.Torrelio.Ads.INe {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ads/ne", typeof (INeInvoker));
+
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Galvorio.Torrelio.Ads.INe? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ads.INe> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.galvorio.torrelio.ads.ne"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public INeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (this.Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}
