@@ -110,8 +110,8 @@ public class AppDownloadButtonTests {
 		Assert.Null (button.RefreshAppStatus ());
 		button.SetAllowedNonWifiNetwork (true);
 		button.SetAppDownloadButtonStyle (style);
-		button.SetOnDownloadStatusChangedListener (null);
-		button.SetOnNonWifiDownloadListener (null);
+		button.SetOnDownloadStatusChangedListener (null!);
+		button.SetOnNonWifiDownloadListener (null!);
 		button.SetShowPermissionDialog (false);
 		Assert.Equal (new [] { "cancel.()V", "continueDownload.()V", "refreshAppStatus.()Lcom/galvorio/torrelio/ads/AppDownloadStatus;",
 				"setAllowedNonWifiNetwork.(Z)V", "setAppDownloadButtonStyle.(Lcom/galvorio/torrelio/ads/AppDownloadButtonStyle;)V",
