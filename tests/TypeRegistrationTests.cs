@@ -24,6 +24,8 @@ public class TypeRegistrationTests {
 	public void MissingEntriesAndTypesFallBackToTheNearestRegisteredSuperclass ()
 	{
 		Assert.Null (TypeManager.GetJavaToManagedType ("com/galvorio/torrelio/ads/Unknown"));
+		Assert.Null (TypeManager.GetJavaToManagedType ("com/galvorio/torrelio/ads/AppDownloadButtonX"));
+		Assert.Equal (typeof (AppDownloadButtonStyle), TypeManager.GetJavaToManagedType ("com/galvorio/torrelio/ads/AppDownloadButtonStyle"));
 		Assert.Null (TypeManager.GetJavaToManagedType ("com/galvorio/openalliance/ad/views/NativeVideoView"));
 		Assert.IsType<RelativeLayout> (Support.New<Java.Lang.Object> ("com/galvorio/openalliance/ad/views/NativeVideoView"));
 		// NClass has an entry whose type does not exist; its superclass NativeAd is abstract, so its invoker wraps it.

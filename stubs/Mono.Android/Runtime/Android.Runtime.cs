@@ -38,12 +38,10 @@ namespace Android.Runtime {
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JValue {
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () => z = value;
-		public JValue (int value) : this () => i = value;
 		public JValue (long value) : this () => j = value;
 		public JValue (IntPtr value) : this () => l = value;
 		public JValue (IJavaObject? value) : this () => l = value == null ? IntPtr.Zero : value.Handle;
@@ -79,10 +77,7 @@ namespace Android.Runtime {
 
 		public static void CallVoidMethod (IntPtr handle, IntPtr method) => Call (handle, method, null);
 		public static void CallVoidMethod (IntPtr handle, IntPtr method, JValue* args) => Call (handle, method, args);
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr method) => (bool) Call (handle, method, null)!;
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr method, JValue* args) => (bool) Call (handle, method, args)!;
-		public static int CallIntMethod (IntPtr handle, IntPtr method) => (int) Call (handle, method, null)!;
-		public static int CallIntMethod (IntPtr handle, IntPtr method, JValue* args) => (int) Call (handle, method, args)!;
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method) => Vm.NewRef ((JObject?) Call (handle, method, null));
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method, JValue* args) => Vm.NewRef ((JObject?) Call (handle, method, args));
 

@@ -24,13 +24,11 @@ namespace Java.Interop {
 		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () => z = value;
 		public JniArgumentValue (int value) : this () => i = value;
 		public JniArgumentValue (long value) : this () => j = value;
-		public JniArgumentValue (double value) : this () => d = value;
 		public JniArgumentValue (IntPtr value) : this () => l = value;
 	}
 
