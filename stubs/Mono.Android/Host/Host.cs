@@ -103,8 +103,7 @@ namespace StandIn {
 
 		static object? ToJava (object? v) => v switch {
 			null or bool or int or long or double => v,
-			string s => Vm.Str (s),
-			IJavaObject o => Vm.Resolve (o.Handle),
+			string or IJavaObject => JavaConvert.ToJava (v),
 			IEnumerable e => Vm.List (e.Cast<object?> ().Select (ToJava)),
 			_ => throw new ArgumentException ("no Java form for " + v.GetType ()),
 		};
@@ -119,7 +118,7 @@ namespace StandIn {
 				"java/lang/String" or "java/lang/Integer" or "java/lang/Double" => o.Value,
 				"java/util/ArrayList" or "[Ljava/lang/Object;" => o.List.Select (ToManaged).ToList (),
 				"java/util/HashMap" => ((List<(JObject?, object?)>) o.Value!).ToDictionary (kv => Vm.ToJavaString (kv.Item1), kv => ToManaged (kv.Item2)),
-				_ => Vm.GetObject (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object)),
+				_ => JavaConvert.FromJava (o, typeof (Java.Lang.Object)),
 			};
 		}
 	}

@@ -54,6 +54,8 @@ namespace StandIn {
 
 		static int Int (object? o) => (int) (o ?? 0);
 
+		static object? Increment (JObject o, string field) => o [field] = Int (o [field]) + 1;
+
 		static bool Bool (object? o) => (bool) (o ?? false);
 
 		static JObject NewObject (string cls, params (string Field, object? Value)[] fields)
@@ -64,7 +66,8 @@ namespace StandIn {
 			return o;
 		}
 
-		static JObject Images (System.Collections.Generic.IEnumerable<AdImage> images) =>
-			Vm.List (images.Select (i => (object?) NewObject ("com/galvorio/torrelio/ads/Image", ("url", Vm.Str (i.Url)), ("width", i.Width), ("height", i.Height))));
+		static JObject Image (AdImage i) => NewObject ("com/galvorio/torrelio/ads/Image", ("url", Vm.Str (i.Url)), ("width", i.Width), ("height", i.Height));
+
+		static JObject Images (System.Collections.Generic.IEnumerable<AdImage> images) => Vm.List (images.Select (i => (object?) Image (i)));
 	}
 }

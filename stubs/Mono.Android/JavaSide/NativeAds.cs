@@ -83,7 +83,7 @@ namespace StandIn {
 		{
 			if (Bool (ad ["destroyed"]))
 				return false;
-			ad [field] = Int (ad [field]) + 1;
+			Increment (ad, field);
 			return true;
 		}
 
@@ -103,13 +103,7 @@ namespace StandIn {
 
 		static object? Fill (JObject ad, AdSpec spec)
 		{
-			JObject Anonymous (string iface, params (string, object?)[] fields)
-			{
-				var o = Vm.New (Vm.Anonymous (Vm.FindClass (iface)));
-				foreach (var (f, v) in fields)
-					o [f] = v;
-				return o;
-			}
+			JObject Anonymous (string iface, params (string, object?)[] fields) => NewObject (Vm.Anonymous (Vm.FindClass (iface)).Name, fields);
 			ad ["title"] = Vm.Str (spec.Title);
 			ad ["description"] = Vm.Str (spec.Description);
 			ad ["callToAction"] = Vm.Str (spec.CallToAction);
@@ -121,7 +115,7 @@ namespace StandIn {
 			ad ["whyThisAd"] = Vm.Str (spec.WhyThisAd);
 			ad ["rating"] = spec.Rating is double r ? new JObject (Vm.FindClass ("java/lang/Double"), r) : null;
 			ad ["creativeType"] = spec.CreativeType;
-			ad ["icon"] = spec.Icon == null ? null : Images (new [] { spec.Icon }).List [0];
+			ad ["icon"] = spec.Icon == null ? null : Image (spec.Icon);
 			ad ["images"] = Images (spec.Images);
 			ad ["ext"] = Vm.Map ("java/util/HashMap", spec.Ext);
 			ad ["extraBundle"] = Vm.Map ("android/os/Bundle", spec.Extra);

@@ -21,8 +21,8 @@ namespace StandIn {
 			var manager = Vm.Define ("com/galvorio/openalliance/ad/download/app/PPSAppDownloadManager", "java/lang/Object",
 					"com/galvorio/openalliance/ad/inter/listeners/IAppDownloadManager")
 				.Def ("B." + ctxD + "Lcom/galvorio/openalliance/ad/download/app/j;", (s, a) => Task (s, a [1]))
-				.Def ("Z." + ctxD + "V", (s, a) => Task (s, a [1]) ["starts"] = Int (Task (s, a [1]) ["starts"]) + 1)
-				.Def ("I." + ctxD + "V", (s, a) => Task (s, a [1]) ["pauses"] = Int (Task (s, a [1]) ["pauses"]) + 1)
+				.Def ("Z." + ctxD + "V", (s, a) => Increment (Task (s, a [1]), "starts"))
+				.Def ("I." + ctxD + "V", (s, a) => Increment (Task (s, a [1]), "pauses"))
 				.Def ("C." + ctxD + "I", (s, a) => s.Calls.Count (c => c.Args.Length == 2 && c.Args [1] == a [1]))
 				.Def ("V." + ctxD + "I", (s, a) => Int (Task (s, a [1]) ["starts"]))
 				.Def ("CodeLowerTwo." + ctxD + "I", (s, a) => Int (Task (s, a [1]) ["pauses"]))
