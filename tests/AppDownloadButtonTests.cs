@@ -52,6 +52,19 @@ public class AppDownloadButtonTests {
 		Assert.Null (Host.Field (button, "statusListener"));
 		button.ContinueDownload ();
 		Assert.Equal ((1, 2), (a, b));
+
+		var disposed = new StatusListener ();
+		button.SetOnDownloadStatusChangedListener (disposed);
+		disposed.Dispose ();
+		button.Cancel ();
+		Assert.Equal (1, StatusListener.Calls);
+	}
+
+	class StatusListener : Java.Lang.Object, AppDownloadButton.IOnDownloadStatusChangedListener {
+		public static int Calls;
+		public StatusListener () { }
+		StatusListener (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public void OnStatusChanged (AppDownloadStatus? p0) => Calls++;
 	}
 
 	[Fact]

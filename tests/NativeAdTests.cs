@@ -48,6 +48,7 @@ public class NativeAdTests {
 	{
 		var ad = Support.LoadAd ("Events");
 		var bundle = Bundle ();
+		Assert.Equal ("Bundle[{}]", bundle.ToString ());
 		Assert.True (ad.RecordImpressionEvent (bundle));
 		ad.RecordClickEvent ();
 		Assert.True (ad.RecordClickEvent (bundle));

@@ -37,6 +37,8 @@ public class PPSNativeViewTests {
 		var call = Host.Calls (view).Last ();
 		Assert.Equal ("Code.(" + G + "Ljava/util/List;Lcom/galvorio/torrelio/ads/ml;)V", call.Method);
 		Assert.Equal (new object? [] { nativeAd, views [0], views [1], media }, call.Args.Take (1).Concat ((IEnumerable<object?>) call.Args [1]!).Append (call.Args [2]));
+		view.Code (ad, views);
+		Assert.Null (Host.Field (view, "mediaView"));
 	}
 
 	[Fact]
@@ -83,6 +85,8 @@ public class PPSNativeViewTests {
 		EventHandler handler = (s, e) => { Assert.Same (view, s); fired++; };
 		view.DislikeAd += handler;
 		ad.DislikeAd (ad.DislikeAdReasons [0]);
+		view.Code (Support.LoadAd ("ViewDislikeNext").As<IG> (), new List<View> ());
+		ad.DislikeAd (ad.DislikeAdReasons [1]);
 		view.DislikeAd -= handler;
 		Assert.Null (Host.Field (view, "dislikeAdListener"));
 		ad.DislikeAd (ad.DislikeAdReasons [0]);

@@ -1,5 +1,6 @@
 // Stand-in for the Java side: the java/* and android/* classes that the binding and the SDK stand-in use,
 // declared in the in-memory VM with the methods called on them.
+using System.Collections.Generic;
 using System.Linq;
 
 namespace StandIn {
@@ -27,12 +28,12 @@ namespace StandIn {
 			Vm.Define ("java/lang/Double").Def ("<init>.(D)V", (s, a) => s.Value = a [0]);
 			Vm.Define ("[Ljava/lang/Object;");
 			Vm.Interface ("java/util/List");
-			Vm.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List");
+			Vm.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List").Def ("<init>.()V", (s, a) => s.Value = new List<object?> ());
 			Vm.Interface ("java/util/Map");
-			Vm.Define ("java/util/HashMap", "java/lang/Object", "java/util/Map");
+			Vm.Define ("java/util/HashMap", "java/lang/Object", "java/util/Map").Def ("<init>.()V", (s, a) => s.Value = new List<(JObject?, object?)> ());
 			Vm.Define ("java/lang/Enum").Def (JToString, (s, a) => s ["name"]);
 			Vm.Define ("android/content/Context");
-			Vm.Define ("android/os/Bundle").Def (JToString, (s, a) => Vm.Str ("Bundle[" + Vm.Describe (s) + "]"));
+			Vm.Define ("android/os/Bundle").Def ("<init>.()V", (s, a) => s.Value = new List<(JObject?, object?)> ()).Def (JToString, (s, a) => Vm.Str ("Bundle[" + Vm.Describe (s) + "]"));
 			Vm.Interface ("android/util/AttributeSet");
 			Vm.Define ("android/view/View")
 				.Def ("<init>.(" + Ctx + ")V", (s, a) => View (s, a))

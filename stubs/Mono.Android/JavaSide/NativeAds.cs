@@ -94,7 +94,7 @@ namespace StandIn {
 				return null;
 			ad ["dislikedFor"] = reason;
 			var told = new List<object?> { ad ["dislikeAdListener"] };
-			foreach (var view in (Obj (ad ["views"])?.List ?? new List<object?> ()).OfType<JObject> ())
+			foreach (var view in (Obj (ad ["views"])?.List ?? new List<object?> ()).OfType<JObject> ().Where (v => v ["ad"] == ad))
 				told.Add (view ["dislikeAdListener"]);
 			foreach (var l in told.OfType<JObject> ())
 				Vm.Invoke (l, "onAdDisliked.()V");

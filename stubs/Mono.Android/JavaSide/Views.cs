@@ -47,15 +47,14 @@ namespace StandIn {
 		{
 			view ["ad"] = ad;
 			view ["clickableViews"] = clickable;
+			view ["mediaView"] = media;
 			if (Obj (ad) is { } g) {
 				var views = Obj (g ["views"]) ?? (JObject) (g ["views"] = Vm.List (new List<object?> ()));
 				if (!views.List.Contains (view))
 					views.List.Add (view);
 			}
-			if (media != null) {
-				view ["mediaView"] = media;
+			if (media != null)
 				Vm.Invoke (media, "setNativeAd.(" + G + ")V", ad);
-			}
 			return null;
 		}
 	}

@@ -154,6 +154,12 @@ namespace Java.Interop {
 		public static Type? GetJavaToManagedType (string className)
 		{
 			lock (packages) {
+				// The runtime loads the app's assemblies and the bindings they reference at start.
+				if (assemblies == 0)
+					foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
+						if (Array.Exists (a.GetReferencedAssemblies (), r => r.Name == "Mono.Android"))
+							foreach (var r in a.GetReferencedAssemblies ())
+								Assembly.Load (r);
 				var asms = AppDomain.CurrentDomain.GetAssemblies ();
 				if (asms.Length != assemblies) {
 					assemblies = asms.Length;

@@ -403,8 +403,8 @@ namespace StandIn {
 		// Managed peers
 
 		/// <summary>The managed peer of a Java object: one it already has of that type, else a new wrapper of the
-		/// type registered for its class (or the nearest superclass), else of T; abstract types and interfaces
-		/// give their invoker.</summary>
+		/// type its class was made for or is registered for (or the nearest superclass's), else of T; abstract
+		/// types and interfaces give their invoker.</summary>
 		public static object? GetObject (IntPtr handle, JniHandleOwnership transfer, Type t)
 		{
 			var o = Resolve (handle);
@@ -419,7 +419,7 @@ namespace StandIn {
 			}
 			Type? found = null;
 			for (var c = o.Class; c != null && found == null; c = c.Super)
-				found = Java.Interop.TypeManager.GetJavaToManagedType (c.Name);
+				found = c.ManagedType ?? Java.Interop.TypeManager.GetJavaToManagedType (c.Name);
 			var target = found != null && t.IsAssignableFrom (found) ? found : t;
 			if (target.IsInterface)
 				target = Type.GetType (target.GetCustomAttribute<RegisterAttribute> (false)!.Connector!.Replace ('/', '+') + ", " + target.Assembly.FullName, true)!;
