@@ -85,11 +85,14 @@ public class PPSNativeViewTests {
 		EventHandler handler = (s, e) => { Assert.Same (view, s); fired++; };
 		view.DislikeAd += handler;
 		ad.DislikeAd (ad.DislikeAdReasons [0]);
-		view.Code (Support.LoadAd ("ViewDislikeNext").As<IG> (), new List<View> ());
-		ad.DislikeAd (ad.DislikeAdReasons [1]);
 		view.DislikeAd -= handler;
 		Assert.Null (Host.Field (view, "dislikeAdListener"));
 		ad.DislikeAd (ad.DislikeAdReasons [0]);
+		Assert.Equal (1, fired);
+
+		view.DislikeAd += handler;
+		view.Code (Support.LoadAd ("ViewDislikeNext").As<IG> (), new List<View> ());
+		ad.DislikeAd (ad.DislikeAdReasons [1]);
 		Assert.Equal (1, fired);
 	}
 
